@@ -1,0 +1,69 @@
+using UnityEngine;
+
+public class IA : MonoBehaviour
+{
+    UnityEngine.NavMeshAgent agent;
+    public ENNEMI ennemi;
+    public int nbvie = 3;
+
+    public enum ENNEMI
+    {
+        LEGER,
+        LOURD
+    };
+
+    // Use this for initialization
+    void Start()
+    {
+        agent = GetComponent<UnityEngine.NavMeshAgent>();
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Finds the tower by name each frame, so the enemy still follows it if it moves.
+        agent.SetDestination(GameObject.Find("tower").transform.position);
+    }
+    void OnCollisionEnter(Collision collision)
+    {
+        if (collision.gameObject.name == "tower")
+        {
+            if (ennemi == ENNEMI.LEGER)
+            {
+                Game.instance.nbvie -= 1;
+            }
+            if (ennemi == ENNEMI.LOURD)
+            {
+                Game.instance.nbvie -= 2;
+            }
+            Destroy(gameObject);
+        }
+        // Unity adds "(Clone)" to instantiated copies, so only spawned bullets match this name.
+        if (collision.gameObject.name == "Bullet1(Clone)")
+        {
+            Destroy(collision.gameObject);
+            nbvie -= 1;
+            // Checks <= 0 because Bullet2 can overshoot: 3 health, then Bullet2 twice, gives -1.
+            if (nbvie <= 0)
+            {
+                Game.instance.nbEnnemiTue += 1;
+                Game.instance.compteurpoints += 1;
+                Game.instance.score += 1;
+                Destroy(gameObject);
+            }
+        }
+        if (collision.gameObject.name == "Bullet2(Clone)")
+        {
+            Destroy(collision.gameObject);
+            nbvie -= 2;
+            if (nbvie <= 0)
+            {
+                Game.instance.nbEnnemiTue += 1;
+                Game.instance.compteurpoints += 1;
+                Game.instance.score += 1;
+                Destroy(gameObject);
+            }
+        }
+    }
+}
