@@ -44,8 +44,8 @@ public class IA : MonoBehaviour
         {
             Destroy(collision.gameObject);
             nbvie -= 1;
-            // Checks <= 0 because Bullet2 can overshoot: 3 health, then Bullet2 twice, gives -1.
-            if (nbvie <= 0)
+            // Counts only the hit that ends the health: Destroy is deferred, so more hits can follow.
+            if (nbvie == 0)
             {
                 Game.instance.nbEnnemiTue += 1;
                 Game.instance.compteurpoints += 1;
@@ -57,7 +57,7 @@ public class IA : MonoBehaviour
         {
             Destroy(collision.gameObject);
             nbvie -= 2;
-            if (nbvie <= 0)
+            if (nbvie is 0 or -1)
             {
                 Game.instance.nbEnnemiTue += 1;
                 Game.instance.compteurpoints += 1;
