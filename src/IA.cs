@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class IA : MonoBehaviour
 {
-    UnityEngine.NavMeshAgent agent;
+    NavMeshAgent agent;
     public ENNEMI ennemi;
     public int nbvie = 3;
 
@@ -15,7 +15,7 @@ public class IA : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        agent = GetComponent<UnityEngine.NavMeshAgent>();
+        agent = GetComponent<NavMeshAgent>();
 
     }
 
